@@ -18,6 +18,7 @@ namespace yanzheng
             Stream resStream = res.GetResponseStream();
             // The reply is decoded as gb2312, so the server's page must use that charset or
             // non-ASCII text comes back garbled.
+            Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
             StreamReader sr = new StreamReader(resStream, Encoding.GetEncoding(sCharSet));
             string ss = sr.ReadToEnd();
             res.Close();
